@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Api.Model;
+using Newtonsoft.Json;
+
+namespace Api.SDK
+{
+    public class ApiProxy
+    {
+        string url;
+        public ApiProxy(string url)
+        {
+            this.url = url;
+        }
+
+        public async Task<IEnumerable<CDItem>> GetItems(CDParams pars)
+        {
+            var client = new HttpClient();
+
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, string.Format(url, "CD", "limit=" + pars.Limit.Value + "&offset=" + pars.Offset.Value + "&minvalue=" + pars.MinValue));
+            request.Headers.Add("Auth", "YOUR_AUTH_TOKEN");
+            HttpResponseMessage response = await client.SendAsync(request);
+            string s = await response.Content.ReadAsStringAsync();
+            var items = JsonConvert.DeserializeObject<CDItem[]>(s);
+            return items;
+        }
+    }
+}
