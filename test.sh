@@ -1,6 +1,6 @@
 #!/bin/sh
 # Builds, starts the back end's stand-in, and checks the console program's CDs 20 to 29.
-dotnet build stubs >/dev/null && dotnet build 002_ConsoleApplication1 >/dev/null || exit 1
+dotnet build -v q stubs && dotnet build -v q 002_ConsoleApplication1 || { echo "0 passed, 1 failed"; exit 1; }
 dotnet stubs/bin/Debug/net10.0/Stubs.dll >/dev/null 2>&1 &
 pid=$!
 trap 'kill $pid' EXIT
