@@ -19,7 +19,7 @@ namespace Api.SDK
         {
             var client = new HttpClient();
 
-            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, string.Format(url, "CD", "limit=" + pars.Limit.Value + "&offset=" + pars.Offset.Value + "&minvalue=" + pars.MinValue));
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, string.Format(url, "CD", (pars.Limit.HasValue ? "limit=" + pars.Limit.Value + "&" : "") + (pars.Offset.HasValue ? "offset=" + pars.Offset.Value + "&" : "") + "minvalue=" + pars.MinValue));
             request.Headers.Add("Auth", "YOUR_AUTH_TOKEN");
             HttpResponseMessage response = await client.SendAsync(request);
             string s = await response.Content.ReadAsStringAsync();
