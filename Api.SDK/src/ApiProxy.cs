@@ -23,8 +23,7 @@ namespace Api.SDK
             request.Headers.Add("Auth", "YOUR_AUTH_TOKEN");
             HttpResponseMessage response = await client.SendAsync(request);
             string s = await response.Content.ReadAsStringAsync();
-            var items = JsonConvert.DeserializeObject<CDItem[]>(s);
-            return items;
+            return JsonConvert.DeserializeObject<CDItem[]>(s);
         }
     }
 }
