@@ -22,8 +22,8 @@ namespace Api.SDK
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, string.Format(url, "CD", (pars.Limit.HasValue ? "limit=" + pars.Limit.Value + "&" : "") + (pars.Offset.HasValue ? "offset=" + pars.Offset.Value + "&" : "") + "minvalue=" + pars.MinValue));
             request.Headers.Add("Auth", "YOUR_AUTH_TOKEN");
             HttpResponseMessage response = await client.SendAsync(request);
-            string s = await response.Content.ReadAsStringAsync();
-            return JsonConvert.DeserializeObject<CDItem[]>(s);
+            string json = await response.Content.ReadAsStringAsync();
+            return JsonConvert.DeserializeObject<CDItem[]>(json);
         }
     }
 }
